@@ -14,7 +14,7 @@ public class LevelControl : MonoBehaviour {
 
 	public void LadeScene1 () {
 		// This scene name must be listed in the build settings.
-		Application.LoadLevel ("scene1");
+		Application.LoadLevel ("Scene1");
 	}
 
 	public void Spielende () {

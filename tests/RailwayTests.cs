@@ -39,6 +39,11 @@ public class RailwayTests {
 	}
 
 	[Fact]
+	public void LadeScene1 () {
+		Assert.StartsWith ("scene Scene1 button True ", Run ("LadeScene1")[0]);
+	}
+
+	[Fact]
 	public void SpielendeQuitsAfterItsFrame () {
 		string[] lines = Run ("Spielende", "SpeedPlus");
 		Assert.Equal (2, lines.Length);
